@@ -763,9 +763,8 @@ namespace Microsoft.Samples.BizTalk.Adapter.Tcp.Schemas {
     }
     
     /// <summary>
-    /// Context property ClientCloseTimeout, an int. It is the last property class shown; the other
-    /// roots listed in the schema, from SocketReceiveBufferSize to PartyEndpointName, follow the
-    /// same rules of GUID, name, namespace and type agreement.
+    /// Context property ClientCloseTimeout, an int. It is distinct from CloseTimeout and
+    /// DuplexCloseTimeout by both name and GUID.
     /// </summary>
     [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("c1170da8-9dc9-4a38-9f85-90c98e94ceae")]
     [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("ClientCloseTimeout", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "int", "System.Int32")]
@@ -798,6 +797,454 @@ namespace Microsoft.Samples.BizTalk.Adapter.Tcp.Schemas {
         public override global::System.Type Type {
             get {
                 return typeof(int);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property SocketReceiveBufferSize, an int.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("e83511ac-c5a3-4fb5-8155-dde845a785f0")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("SocketReceiveBufferSize", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "int", "System.Int32")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class SocketReceiveBufferSize : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("SocketReceiveBufferSize", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static int PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(int);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property SocketSendBufferSize, an int.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("6f70168c-0cec-474d-8486-0a19a0b66780")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("SocketSendBufferSize", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "int", "System.Int32")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class SocketSendBufferSize : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("SocketSendBufferSize", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static int PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(int);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property SocketReceiveTimeout, an int.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("774f1940-1979-417d-b3f8-b584cc94498a")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("SocketReceiveTimeout", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "int", "System.Int32")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class SocketReceiveTimeout : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("SocketReceiveTimeout", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static int PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(int);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property SocketSendTimeout, an int.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("9fc3afb1-1307-443d-8d03-e2a6c0d1ee48")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("SocketSendTimeout", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "int", "System.Int32")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class SocketSendTimeout : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("SocketSendTimeout", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static int PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(int);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property IsOrdered, a boolean.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("8c17c35e-6e1b-49d3-a944-90a6f63c478a")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("IsOrdered", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "boolean", "System.Boolean")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class IsOrdered : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("IsOrdered", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static bool PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(bool);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property SuspendSubsequentMessages, a boolean.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("32184bcb-6a95-4ad0-8f88-201727f9750e")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("SuspendSubsequentMessages", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "boolean", "System.Boolean")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class SuspendSubsequentMessages : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("SuspendSubsequentMessages", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static bool PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(bool);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property FrameStartDelimiter, a string.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("7220db5a-aef8-48fd-b5af-488bad7b857e")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("FrameStartDelimiter", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "string", "System.String")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class FrameStartDelimiter : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("FrameStartDelimiter", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static string PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(string);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property FrameEndDelimiter, a string.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("18514f00-d654-42e6-8bef-4f17a9329138")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("FrameEndDelimiter", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "string", "System.String")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class FrameEndDelimiter : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("FrameEndDelimiter", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static string PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(string);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property FrameEncoding, a string.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("0f946ec0-b319-42f9-9950-f1d817204562")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("FrameEncoding", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "string", "System.String")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class FrameEncoding : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("FrameEncoding", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static string PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(string);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property FrameEncodingPreamble, a string.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("97021756-d44e-437a-a1e3-65359337b202")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("FrameEncodingPreamble", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "string", "System.String")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class FrameEncodingPreamble : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("FrameEncodingPreamble", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static string PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(string);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property EndpointAddress, a string.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("af85bf56-4dda-4706-b435-4468165029be")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("EndpointAddress", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "string", "System.String")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class EndpointAddress : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("EndpointAddress", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static string PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(string);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property EndpointPort, an int.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("efdbf03f-b88d-4940-b488-80861f5aae0b")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("EndpointPort", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "int", "System.Int32")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class EndpointPort : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("EndpointPort", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static int PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(int);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property SupportsDuplex, a boolean.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("da3563c4-ae0a-46c2-b181-8c318d27a71c")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("SupportsDuplex", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "boolean", "System.Boolean")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class SupportsDuplex : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("SupportsDuplex", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static bool PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(bool);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Context property PartyEndpointName, a string.
+    /// </summary>
+    [global::Microsoft.XLANGs.BaseTypes.PropertyGuidAttribute("34a0be28-e5c1-4cad-9121-090093565367")]
+    [global::Microsoft.XLANGs.BaseTypes.PropertyTypeAttribute("PartyEndpointName", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp", "string", "System.String")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.BizTalk.Schema.Compiler", "3.0.1.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class PartyEndpointName : global::Microsoft.XLANGs.BaseTypes.MessageContextPropertyBase {
+        
+        [global::System.NonSerializedAttribute()]
+        private static global::System.Xml.XmlQualifiedName _QName = new global::System.Xml.XmlQualifiedName("PartyEndpointName", "http://schemas.microsoft.com/BizTalk/samples/adapter/tcp");
+        
+        private static string PropertyValueType {
+            get {
+                throw new global::System.NotSupportedException();
+            }
+        }
+        
+        public override global::System.Xml.XmlQualifiedName Name {
+            get {
+                return _QName;
+            }
+        }
+        
+        public override global::System.Type Type {
+            get {
+                return typeof(string);
             }
         }
     }
